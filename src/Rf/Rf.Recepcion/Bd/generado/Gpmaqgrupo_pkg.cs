@@ -1,0 +1,47 @@
+using System;
+using System.Data;
+using Dalrazo.Rf.Prompt;
+using Dalrazo.Rf.Objetos;
+
+namespace Dalrazo.Rf.Recepcion.Bd
+{
+  public static class Gpmaqgrupo_pkg
+  {
+
+    [Nombre("GPMAQGRUPO_PKG.DAME_DESCRIP")]
+    [return: VARCHAR2(4000)]
+    public delegate string
+     __DAME_DESCRIP(IDbTransaction p_transaccion ,
+        [VARCHAR2(4)] string p_empgrupo_cod ,
+        [VARCHAR2(4)] string p_emp_cod ,
+        [VARCHAR2(4)] string p_gpsecc_cod ,
+        [VARCHAR2(4)] string p_gpmaqgrupo_cod 
+		);
+
+ 
+    public static string DAME_DESCRIP(IDbTransaction p_transaccion , string p_empgrupo_cod , string p_emp_cod , string p_gpsecc_cod , string p_gpmaqgrupo_cod )
+    {
+      IDbConnection v_bd = p_transaccion.Connection;
+      __DAME_DESCRIP v_metodo;
+
+	  try
+	  {
+        v_metodo = Funcion.Crear<__DAME_DESCRIP>(v_bd);
+      }
+      catch (Exception o)
+      {
+        throw new DalrazoException(o.Message,"GPMAQGRUPO_PKG.DAME_DESCRIP");
+      }
+
+	  try
+	  { 
+         return v_metodo(p_transaccion   , p_empgrupo_cod   , p_emp_cod   , p_gpsecc_cod   , p_gpmaqgrupo_cod   );
+      }
+      catch (Exception o)
+      {
+        throw new DalrazoException(o.Message,"GPMAQGRUPO_PKG.DAME_DESCRIP");
+      }
+    }
+
+  }
+}
