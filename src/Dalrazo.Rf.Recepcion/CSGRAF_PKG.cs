@@ -2,8 +2,6 @@ namespace Dalrazo.Rf.Recepcion.Bd
 {
    using System;
    using System.Data;
-   using Dalrazo.Datos;
-   using Dalrazo.Base;
    
    
 

@@ -2,7 +2,7 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Diagnostics;
-using Dalrazo.Bd;
+using Dalrazo.Rf.Recepcion.Bd;
 
 namespace Dalrazo.Rf.Recepcion.Impresion
 {

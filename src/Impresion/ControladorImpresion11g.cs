@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Linq;
-using Dalrazo.Bd;
+using Dalrazo.Rf.Recepcion.Bd;
 
 namespace Dalrazo.Rf.Recepcion.Impresion
 {

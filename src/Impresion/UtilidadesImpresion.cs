@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Dalrazo.Bd;
+using Dalrazo.Rf.Recepcion.Bd;
 
 namespace Dalrazo.Rf.Recepcion.Impresion
 {

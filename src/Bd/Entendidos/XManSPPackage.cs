@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Oracle.ManagedDataAccess.Types;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

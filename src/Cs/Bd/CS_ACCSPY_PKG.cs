@@ -1,5 +1,3 @@
-using DalrazoNet40;
-using DalrazoNet40.BD;
 using System;
 using System.Collections.Generic;
 using System.Data;

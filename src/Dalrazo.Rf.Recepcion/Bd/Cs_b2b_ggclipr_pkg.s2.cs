@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using Oracle.ManagedDataAccess.Types;
-using Oracle.ManagedDataAccess.Client;
 
 namespace Dalrazo.Rf.Recepcion.Bd {
    public static class Cs_b2b_ggclipr_pkg  {
@@ -27,7 +25,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
          try {
             m = Funcion.Crear<__ACTUALIZAR_GGCLIPROBS>(con);
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGCLIPROBS");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGCLIPROBS");
          }
          try {
              m(  p_transaccion
@@ -38,7 +36,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                  ,p_comentario
                );
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGCLIPROBS");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGCLIPROBS");
          }
       }
       [NombreAttribute("CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGDTOESCAL")]
@@ -86,7 +84,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
          try {
             m = Funcion.Crear<__ACTUALIZAR_GGDTOESCAL>(con);
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGDTOESCAL");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGDTOESCAL");
          }
          try {
              m(  p_transaccion
@@ -109,7 +107,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                  ,out p_mensaje_error
                );
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGDTOESCAL");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGDTOESCAL");
          }
       }
       ///<summary>Manejo de las excepciones: si se produce un error post-acciones, provoca un ROLLBACK</summary>
@@ -154,7 +152,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                                  ,out pa_mensaje_info
                                  ,out String pa_mensaje_error
                                );
-         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new DalrazoBd.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGDTOESCAL");
+         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new Dalrazo.Rf.Recepcion.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.ACTUALIZAR_GGDTOESCAL");
          p_mensaje_info= pa_mensaje_info;
 
       } ///ACTUALIZAR_GGDTOESCAL
@@ -211,7 +209,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
          try {
             m = Funcion.Crear<__CREAR_GGCLIPR>(con);
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_GGCLIPR");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_GGCLIPR");
          }
          try {
              m(  p_transaccion
@@ -238,7 +236,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                  ,out p_mensaje_error
                );
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_GGCLIPR");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_GGCLIPR");
          }
       }
       ///<summary>Manejo de las excepciones: si se produce un error post-acciones, provoca un ROLLBACK</summary>
@@ -293,7 +291,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                           ,out pa_mensaje_info
                           ,out String pa_mensaje_error
                         );
-         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new DalrazoBd.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.CREAR_GGCLIPR");
+         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new Dalrazo.Rf.Recepcion.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.CREAR_GGCLIPR");
          p_ggclipr_cod= pa_ggclipr_cod;
          p_rowid= pa_rowid;
          p_mensaje_info= pa_mensaje_info;
@@ -336,7 +334,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
          try {
             m = Funcion.Crear<__CREAR_RSOCCONTAC>(con);
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTAC");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTAC");
          }
          try {
              m(  p_transaccion
@@ -355,7 +353,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                  ,out p_mensaje_error
                );
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTAC");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTAC");
          }
       }
       ///<summary>Manejo de las excepciones: si se produce un error post-acciones, provoca un ROLLBACK</summary>
@@ -393,7 +391,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                              ,out pa_mensaje_info
                              ,out String pa_mensaje_error
                            );
-         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new DalrazoBd.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTAC");
+         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new Dalrazo.Rf.Recepcion.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTAC");
          p_rowid= pa_rowid;
          p_mensaje_info= pa_mensaje_info;
 
@@ -429,7 +427,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
          try {
             m = Funcion.Crear<__CREAR_RSOCCONTACLA>(con);
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTACLA");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTACLA");
          }
          try {
              m(  p_transaccion
@@ -445,7 +443,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                  ,out p_mensaje_error
                );
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTACLA");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTACLA");
          }
       }
       ///<summary>Manejo de las excepciones: si se produce un error post-acciones, provoca un ROLLBACK</summary>
@@ -477,7 +475,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                                ,out pa_mensaje_info
                                ,out String pa_mensaje_error
                              );
-         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new DalrazoBd.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTACLA");
+         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new Dalrazo.Rf.Recepcion.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.CREAR_RSOCCONTACLA");
          p_rowid= pa_rowid;
          p_mensaje_info= pa_mensaje_info;
 
@@ -539,7 +537,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
          try {
             m = Funcion.Crear<__CREAR_RSOCDIR>(con);
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCDIR");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCDIR");
          }
          try {
              m(  p_transaccion
@@ -568,7 +566,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                  ,out p_mensaje_error
                );
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCDIR");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREAR_RSOCDIR");
          }
       }
       ///<summary>Manejo de las excepciones: si se produce un error post-acciones, provoca un ROLLBACK</summary>
@@ -626,7 +624,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                           ,out pa_mensaje_info
                           ,out String pa_mensaje_error
                         );
-         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new DalrazoBd.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.CREAR_RSOCDIR");
+         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new Dalrazo.Rf.Recepcion.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.CREAR_RSOCDIR");
          p_rowid= pa_rowid;
          p_mensaje_info= pa_mensaje_info;
 
@@ -644,14 +642,14 @@ namespace Dalrazo.Rf.Recepcion.Bd {
          try {
             m = Funcion.Crear<__CREA_GGCLIPR>(con);
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREA_GGCLIPR");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREA_GGCLIPR");
          }
          try {
              m(  p_transaccion
                  ,p_lisparam
                );
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREA_GGCLIPR");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.CREA_GGCLIPR");
          }
       }
       [NombreAttribute("CS_B2B_GGCLIPR_PKG.MODIFICAR_GATARIFTIP_DEF")]
@@ -677,7 +675,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
          try {
             m = Funcion.Crear<__MODIFICAR_GATARIFTIP_DEF>(con);
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.MODIFICAR_GATARIFTIP_DEF");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.MODIFICAR_GATARIFTIP_DEF");
          }
          try {
              m(  p_transaccion
@@ -689,7 +687,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                  ,out p_mensaje_error
                );
          } catch(Exception ex) {
-            throw new DalrazoBd.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.MODIFICAR_GATARIFTIP_DEF");
+            throw new Dalrazo.Rf.Recepcion.DalrazoException(ex.Message,"CS_B2B_GGCLIPR_PKG.MODIFICAR_GATARIFTIP_DEF");
          }
       }
       ///<summary>Manejo de las excepciones: si se produce un error post-acciones, provoca un ROLLBACK</summary>
@@ -712,7 +710,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                                      ,out pa_mensaje_info
                                      ,out String pa_mensaje_error
                                    );
-         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new DalrazoBd.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.MODIFICAR_GATARIFTIP_DEF");
+         if (!String.IsNullOrEmpty(pa_mensaje_error)) throw new Dalrazo.Rf.Recepcion.DalrazoException(pa_mensaje_error, "CS_B2B_GGCLIPR_PKG.MODIFICAR_GATARIFTIP_DEF");
          p_mensaje_info= pa_mensaje_info;
 
       } ///MODIFICAR_GATARIFTIP_DEF

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.Bd40;
-using Funcion = Dalrazo.Bd40.Funcion;
 
 namespace Dalrazo.Rf.Recepcion.Bd {
     public static class @global {

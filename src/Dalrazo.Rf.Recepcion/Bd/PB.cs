@@ -1,9 +1,6 @@
 namespace Dalrazo.Rf.Recepcion.Bd {
     using System;
-    using Dalrazo.Bd40;
     using System.Data;
-    using Oracle.ManagedDataAccess.Client;
-    using Oracle.ManagedDataAccess.Types;
     
     
     /// <summary>

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.Datos40;
-using Dalrazo.Windows.Forms40;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

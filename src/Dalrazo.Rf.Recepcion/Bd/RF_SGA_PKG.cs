@@ -1,20 +1,5 @@
 using System;
 using System.Collections.Generic;
-using StringFormatoAttribute = Dalrazo.Datos.StringFormatoAttribute ;
-using VARCHAR2Attribute = Dalrazo.Datos.VARCHAR2Attribute ;
-using DATEAttribute = Dalrazo.Datos.DATEAttribute ;
-using NUMBERAttribute = Dalrazo.Datos.NUMBERAttribute ;
-using FLOATAttribute = Dalrazo.Datos.FLOATAttribute ;
-using CLOBAttribute = Dalrazo.Datos.CLOBAttribute ;
-using TIMESTAMPAttribute = Dalrazo.Datos.TIMESTAMPAttribute ;
-using RAWAttribute = Dalrazo.Datos.RAWAttribute ;
-using ROWIDAttribute = Dalrazo.Datos.ROWIDAttribute ;
-using BINARYAttribute = Dalrazo.Datos.BINARYAttribute ;
-using BaseTabla = Dalrazo.Datos.BaseTabla ;
-using BaseView = Dalrazo.Datos.BaseView ;
-using BaseVistaMaterial = Dalrazo.Datos.BaseVistaMaterial ;
-using BaseFuncion = Dalrazo.Datos.BaseFuncion ;
-using NombreAttribute = Dalrazo.Datos.NombreAttribute;
 
 /*************************************************************************************
   NO MODIFICAR EL CODIGO manualmente
@@ -1329,6 +1314,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
 		//
 		// Invocador para DAME_LISTA_SSCC_PICKING
 		//
+		public interface IDAME_LISTA_SSCC_PICKING 
+		{
+		}
+		
 		[NombreAttribute("RF_SGA_PKG.DAME_LISTA_SSCC_PICKING")]
 		public delegate System.Collections.Generic.IEnumerable<IDAME_LISTA_SSCC_PICKING>
 			__DAME_LISTA_SSCC_PICKING_VVVVVNVNDDVVVVVVVVVV(

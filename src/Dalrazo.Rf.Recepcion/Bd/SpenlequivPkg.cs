@@ -1,4 +1,3 @@
-using Dalrazo.Bd;
 using Dalrazo;
 using System;
 using System.Data;

@@ -1,5 +1,4 @@
 using System.Data;
-using Dalrazo.Bd40;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

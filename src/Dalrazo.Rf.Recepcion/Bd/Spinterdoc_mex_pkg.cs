@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Dalrazo.Bd40;
 using System.Data;
 
 namespace Dalrazo.Rf.Recepcion.Bd

@@ -2,20 +2,20 @@ namespace Dalrazo.Rf.Recepcion.Bd
 {
   public static class Usrmail_pkg
   {
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.AGENDA_LIBRE")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(4000)]
-    public delegate string __AGENDA_LIBRE(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(30)] string p_usrnom, [Dalrazo.Datos.DATEAttribute] System.Nullable<System.DateTime> p_fecha, [Dalrazo.Datos.DATEAttribute] System.Nullable<System.DateTime> p_hora, [Dalrazo.Datos.NUMBERAttribute] System.Nullable<decimal> p_duracion, [Dalrazo.Datos.VARCHAR2Attribute(4000)] out string p_mensaje, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa, [Dalrazo.Datos.NUMBERAttribute] System.Nullable<decimal> p_n_informe, [Dalrazo.Datos.NUMBERAttribute] System.Nullable<decimal> p_n_seq);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.AGENDA_LIBRE")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)]
+    public delegate string __AGENDA_LIBRE(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(30)] string p_usrnom, [Dalrazo.Rf.Recepcion.Bd.DATEAttribute] System.Nullable<System.DateTime> p_fecha, [Dalrazo.Rf.Recepcion.Bd.DATEAttribute] System.Nullable<System.DateTime> p_hora, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute] System.Nullable<decimal> p_duracion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] out string p_mensaje, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute] System.Nullable<decimal> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute] System.Nullable<decimal> p_n_seq);
     public static string AGENDA_LIBRE(System.Data.IDbTransaction p_transaccion, string p_usrnom, System.Nullable<System.DateTime> p_fecha, System.Nullable<System.DateTime> p_hora, System.Nullable<decimal> p_duracion, out string p_mensaje, string p_usrtmensa, System.Nullable<decimal> p_n_informe, System.Nullable<decimal> p_n_seq)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__AGENDA_LIBRE __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__AGENDA_LIBRE>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__AGENDA_LIBRE>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.AGENDA_LIBRE");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.AGENDA_LIBRE");
       }
       try
       {
@@ -23,24 +23,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.AGENDA_LIBRE");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.AGENDA_LIBRE");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.DAME_HORAS_RESERV_ENTRE_FECHAS")]
-    [return: Dalrazo.Datos.NUMBERAttribute]
-    public delegate System.Nullable<decimal> __DAME_HORAS_RESERV_ENTRE_FECHAS(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(30)] string p_usrnom_cod, [Dalrazo.Datos.DATEAttribute] System.Nullable<System.DateTime> p_fecha_desde, [Dalrazo.Datos.DATEAttribute] System.Nullable<System.DateTime> p_fecha_hasta, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion, [Dalrazo.Datos.NUMBERAttribute] System.Nullable<decimal> p_id_listparam_opc);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.DAME_HORAS_RESERV_ENTRE_FECHAS")]
+    [return: Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute]
+    public delegate System.Nullable<decimal> __DAME_HORAS_RESERV_ENTRE_FECHAS(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(30)] string p_usrnom_cod, [Dalrazo.Rf.Recepcion.Bd.DATEAttribute] System.Nullable<System.DateTime> p_fecha_desde, [Dalrazo.Rf.Recepcion.Bd.DATEAttribute] System.Nullable<System.DateTime> p_fecha_hasta, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute] System.Nullable<decimal> p_id_listparam_opc);
     public static System.Nullable<decimal> DAME_HORAS_RESERV_ENTRE_FECHAS(System.Data.IDbTransaction p_transaccion, string p_usrnom_cod, System.Nullable<System.DateTime> p_fecha_desde, System.Nullable<System.DateTime> p_fecha_hasta, string p_opcion, System.Nullable<decimal> p_id_listparam_opc)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DAME_HORAS_RESERV_ENTRE_FECHAS __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DAME_HORAS_RESERV_ENTRE_FECHAS>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DAME_HORAS_RESERV_ENTRE_FECHAS>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.DAME_HORAS_RESERV_ENTRE_FECHAS");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.DAME_HORAS_RESERV_ENTRE_FECHAS");
       }
       try
       {
@@ -48,24 +48,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.DAME_HORAS_RESERV_ENTRE_FECHAS");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.DAME_HORAS_RESERV_ENTRE_FECHAS");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.DAME_N_REGS_DEL_INFORME")]
-    [return: Dalrazo.Datos.NUMBERAttribute]
-    public delegate System.Nullable<decimal> __DAME_N_REGS_DEL_INFORME(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.DAME_N_REGS_DEL_INFORME")]
+    [return: Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute]
+    public delegate System.Nullable<decimal> __DAME_N_REGS_DEL_INFORME(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static System.Nullable<decimal> DAME_N_REGS_DEL_INFORME(System.Data.IDbTransaction p_transaccion, System.Nullable<int> p_n_informe, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DAME_N_REGS_DEL_INFORME __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DAME_N_REGS_DEL_INFORME>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DAME_N_REGS_DEL_INFORME>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.DAME_N_REGS_DEL_INFORME");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.DAME_N_REGS_DEL_INFORME");
       }
       try
       {
@@ -73,24 +73,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.DAME_N_REGS_DEL_INFORME");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.DAME_N_REGS_DEL_INFORME");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.DESCRIP")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(4000)]
-    public delegate string __DESCRIP(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.DESCRIP")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)]
+    public delegate string __DESCRIP(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string DESCRIP(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DESCRIP __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DESCRIP>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DESCRIP>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.DESCRIP");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.DESCRIP");
       }
       try
       {
@@ -98,24 +98,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.DESCRIP");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.DESCRIP");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.DESCRIPTOR")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(60)]
-    public delegate string __DESCRIPTOR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.DESCRIPTOR")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(60)]
+    public delegate string __DESCRIPTOR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string DESCRIPTOR(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DESCRIPTOR __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DESCRIPTOR>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__DESCRIPTOR>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.DESCRIPTOR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.DESCRIPTOR");
       }
       try
       {
@@ -123,24 +123,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.DESCRIPTOR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.DESCRIPTOR");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.ES_PRIVADO_PARA_MI")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(4000)]
-    public delegate string __ES_PRIVADO_PARA_MI(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.ES_PRIVADO_PARA_MI")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)]
+    public delegate string __ES_PRIVADO_PARA_MI(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string ES_PRIVADO_PARA_MI(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__ES_PRIVADO_PARA_MI __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__ES_PRIVADO_PARA_MI>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__ES_PRIVADO_PARA_MI>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.ES_PRIVADO_PARA_MI");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.ES_PRIVADO_PARA_MI");
       }
       try
       {
@@ -148,24 +148,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.ES_PRIVADO_PARA_MI");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.ES_PRIVADO_PARA_MI");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.F_PREVCOM_DEF")]
-    [return: Dalrazo.Datos.DATEAttribute]
-    public delegate System.Nullable<System.DateTime> __F_PREVCOM_DEF(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.DATEAttribute] System.Nullable<System.DateTime> p_fecha, [Dalrazo.Datos.DATEAttribute] System.Nullable<System.DateTime> p_hora_desde, [Dalrazo.Datos.NUMBERAttribute] System.Nullable<decimal> p_n_reg_pant, [Dalrazo.Datos.VARCHAR2Attribute(400)] string p_us0150_fraccion_hora);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.F_PREVCOM_DEF")]
+    [return: Dalrazo.Rf.Recepcion.Bd.DATEAttribute]
+    public delegate System.Nullable<System.DateTime> __F_PREVCOM_DEF(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.DATEAttribute] System.Nullable<System.DateTime> p_fecha, [Dalrazo.Rf.Recepcion.Bd.DATEAttribute] System.Nullable<System.DateTime> p_hora_desde, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute] System.Nullable<decimal> p_n_reg_pant, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(400)] string p_us0150_fraccion_hora);
     public static System.Nullable<System.DateTime> F_PREVCOM_DEF(System.Data.IDbTransaction p_transaccion, System.Nullable<System.DateTime> p_fecha, System.Nullable<System.DateTime> p_hora_desde, System.Nullable<decimal> p_n_reg_pant, string p_us0150_fraccion_hora)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__F_PREVCOM_DEF __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__F_PREVCOM_DEF>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__F_PREVCOM_DEF>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.F_PREVCOM_DEF");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.F_PREVCOM_DEF");
       }
       try
       {
@@ -173,24 +173,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.F_PREVCOM_DEF");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.F_PREVCOM_DEF");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.GGESTCAMPA_COD")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(10)]
-    public delegate string __GGESTCAMPA_COD(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.GGESTCAMPA_COD")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(10)]
+    public delegate string __GGESTCAMPA_COD(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string GGESTCAMPA_COD(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__GGESTCAMPA_COD __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__GGESTCAMPA_COD>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__GGESTCAMPA_COD>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.GGESTCAMPA_COD");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.GGESTCAMPA_COD");
       }
       try
       {
@@ -198,24 +198,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.GGESTCAMPA_COD");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.GGESTCAMPA_COD");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.HAY_USRMAILHTML")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(4000)]
-    public delegate string __HAY_USRMAILHTML(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.HAY_USRMAILHTML")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)]
+    public delegate string __HAY_USRMAILHTML(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string HAY_USRMAILHTML(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__HAY_USRMAILHTML __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__HAY_USRMAILHTML>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__HAY_USRMAILHTML>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.HAY_USRMAILHTML");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.HAY_USRMAILHTML");
       }
       try
       {
@@ -223,24 +223,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.HAY_USRMAILHTML");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.HAY_USRMAILHTML");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.RESPONDER")]
-    [return: Dalrazo.Datos.ROWIDAttribute]
-    public delegate string __RESPONDER(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_texto_respuesta, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.RESPONDER")]
+    [return: Dalrazo.Rf.Recepcion.Bd.ROWIDAttribute]
+    public delegate string __RESPONDER(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_texto_respuesta, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string RESPONDER(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_texto_respuesta, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RESPONDER __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RESPONDER>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RESPONDER>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.RESPONDER");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.RESPONDER");
       }
       try
       {
@@ -248,24 +248,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.RESPONDER");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.RESPONDER");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.RESPTA_SN")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(1)]
-    public delegate string __RESPTA_SN(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.RESPTA_SN")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(1)]
+    public delegate string __RESPTA_SN(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string RESPTA_SN(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RESPTA_SN __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RESPTA_SN>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RESPTA_SN>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.RESPTA_SN");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.RESPTA_SN");
       }
       try
       {
@@ -273,24 +273,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.RESPTA_SN");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.RESPTA_SN");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.RSOCIAL_COD")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(20)]
-    public delegate string __RSOCIAL_COD(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.RSOCIAL_COD")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(20)]
+    public delegate string __RSOCIAL_COD(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string RSOCIAL_COD(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RSOCIAL_COD __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RSOCIAL_COD>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RSOCIAL_COD>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.RSOCIAL_COD");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.RSOCIAL_COD");
       }
       try
       {
@@ -298,23 +298,23 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.RSOCIAL_COD");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.RSOCIAL_COD");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.RSOCIAL_INFORME_ACTUALIZAR")]
-    public delegate void __RSOCIAL_INFORME_ACTUALIZAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(20)] string p_rsocial_cod, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.RSOCIAL_INFORME_ACTUALIZAR")]
+    public delegate void __RSOCIAL_INFORME_ACTUALIZAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(20)] string p_rsocial_cod, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static void RSOCIAL_INFORME_ACTUALIZAR(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_rsocial_cod, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RSOCIAL_INFORME_ACTUALIZAR __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RSOCIAL_INFORME_ACTUALIZAR>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__RSOCIAL_INFORME_ACTUALIZAR>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.RSOCIAL_INFORME_ACTUALIZAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.RSOCIAL_INFORME_ACTUALIZAR");
       }
       try
       {
@@ -322,24 +322,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.RSOCIAL_INFORME_ACTUALIZAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.RSOCIAL_INFORME_ACTUALIZAR");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.SE_PUEDE_MODIFICAR")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(4000)]
-    public delegate string __SE_PUEDE_MODIFICAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.SE_PUEDE_MODIFICAR")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)]
+    public delegate string __SE_PUEDE_MODIFICAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string SE_PUEDE_MODIFICAR(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__SE_PUEDE_MODIFICAR __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__SE_PUEDE_MODIFICAR>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__SE_PUEDE_MODIFICAR>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR");
       }
       try
       {
@@ -347,24 +347,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.SE_PUEDE_MODIFICAR_AGENDA")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(4000)]
-    public delegate string __SE_PUEDE_MODIFICAR_AGENDA(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(30)] string p_usrnom_ori, [Dalrazo.Datos.VARCHAR2Attribute(30)] string p_usrnom_des, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.SE_PUEDE_MODIFICAR_AGENDA")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)]
+    public delegate string __SE_PUEDE_MODIFICAR_AGENDA(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(30)] string p_usrnom_ori, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(30)] string p_usrnom_des, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string SE_PUEDE_MODIFICAR_AGENDA(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_usrnom_ori, string p_usrnom_des, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__SE_PUEDE_MODIFICAR_AGENDA __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__SE_PUEDE_MODIFICAR_AGENDA>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__SE_PUEDE_MODIFICAR_AGENDA>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR_AGENDA");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR_AGENDA");
       }
       try
       {
@@ -372,24 +372,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR_AGENDA");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR_AGENDA");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.SE_PUEDE_MODIFICAR_CORREO")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(4000)]
-    public delegate string __SE_PUEDE_MODIFICAR_CORREO(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.SE_PUEDE_MODIFICAR_CORREO")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)]
+    public delegate string __SE_PUEDE_MODIFICAR_CORREO(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string SE_PUEDE_MODIFICAR_CORREO(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__SE_PUEDE_MODIFICAR_CORREO __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__SE_PUEDE_MODIFICAR_CORREO>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__SE_PUEDE_MODIFICAR_CORREO>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR_CORREO");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR_CORREO");
       }
       try
       {
@@ -397,18 +397,18 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR_CORREO");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.SE_PUEDE_MODIFICAR_CORREO");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.USRMAIL_AGENDA_BORRAR")]
-    public delegate void __USRMAIL_AGENDA_BORRAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_accion, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion, [Dalrazo.Datos.VARCHAR2Attribute(4000)] out string p_mensaje_error);
-    public static void USRMAIL_AGENDA_BORRAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_accion, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion)
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.USRMAIL_AGENDA_BORRAR")]
+    public delegate void __USRMAIL_AGENDA_BORRAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_accion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] out string p_mensaje_error);
+    public static void USRMAIL_AGENDA_BORRAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_accion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion)
     {
       string p_mensaje_error;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.USRMAIL_AGENDA_BORRAR(p_transaccion, p_usrtmensa_cod, p_n_informe, p_n_seq, p_accion, p_opcion, out p_mensaje_error);
       if (!string.IsNullOrEmpty(p_mensaje_error))
-        throw new Dalrazo.DalrazoException(p_mensaje_error, "USRMAIL_PKG.USRMAIL_AGENDA_BORRAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException(p_mensaje_error, "USRMAIL_PKG.USRMAIL_AGENDA_BORRAR");
     }
     public static void USRMAIL_AGENDA_BORRAR(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_accion, string p_opcion, out string p_mensaje_error)
     {
@@ -416,11 +416,11 @@ namespace Dalrazo.Rf.Recepcion.Bd
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_AGENDA_BORRAR __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_AGENDA_BORRAR>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_AGENDA_BORRAR>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_AGENDA_BORRAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_AGENDA_BORRAR");
       }
       try
       {
@@ -428,23 +428,23 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_AGENDA_BORRAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_AGENDA_BORRAR");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.USRMAIL_DAME_DATOS_REFER")]
-    public delegate void __USRMAIL_DAME_DATOS_REFER(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.NUMBERAttribute] System.Nullable<decimal> p_lista);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.USRMAIL_DAME_DATOS_REFER")]
+    public delegate void __USRMAIL_DAME_DATOS_REFER(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute] System.Nullable<decimal> p_lista);
     public static void USRMAIL_DAME_DATOS_REFER(System.Data.IDbTransaction p_transaccion, System.Nullable<decimal> p_lista)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_DAME_DATOS_REFER __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_DAME_DATOS_REFER>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_DAME_DATOS_REFER>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_DAME_DATOS_REFER");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_DAME_DATOS_REFER");
       }
       try
       {
@@ -452,23 +452,23 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_DAME_DATOS_REFER");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_DAME_DATOS_REFER");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.USRMAIL_ENVIAR_EMAIL")]
-    public delegate void __USRMAIL_ENVIAR_EMAIL(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion, [Dalrazo.Datos.VARCHAR2Attribute(4000)] out string p_mensaje_error, [Dalrazo.Datos.VARCHAR2Attribute(4000)] out string p_mensaje_info);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.USRMAIL_ENVIAR_EMAIL")]
+    public delegate void __USRMAIL_ENVIAR_EMAIL(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] out string p_mensaje_error, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] out string p_mensaje_info);
     public static void USRMAIL_ENVIAR_EMAIL(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion, out string p_mensaje_error, out string p_mensaje_info)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_ENVIAR_EMAIL __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_ENVIAR_EMAIL>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_ENVIAR_EMAIL>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_ENVIAR_EMAIL");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_ENVIAR_EMAIL");
       }
       try
       {
@@ -476,23 +476,23 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_ENVIAR_EMAIL");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_ENVIAR_EMAIL");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.USRMAIL_F_CRE_ANT_GUARDAR")]
-    public delegate void __USRMAIL_F_CRE_ANT_GUARDAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.DATEAttribute] System.Nullable<System.DateTime> p_fecha);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.USRMAIL_F_CRE_ANT_GUARDAR")]
+    public delegate void __USRMAIL_F_CRE_ANT_GUARDAR(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.DATEAttribute] System.Nullable<System.DateTime> p_fecha);
     public static void USRMAIL_F_CRE_ANT_GUARDAR(System.Data.IDbTransaction p_transaccion, System.Nullable<System.DateTime> p_fecha)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_F_CRE_ANT_GUARDAR __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_F_CRE_ANT_GUARDAR>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_F_CRE_ANT_GUARDAR>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_F_CRE_ANT_GUARDAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_F_CRE_ANT_GUARDAR");
       }
       try
       {
@@ -500,12 +500,12 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_F_CRE_ANT_GUARDAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_F_CRE_ANT_GUARDAR");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.USRMAIL_F_CRE_ANT_RECUPERAR")]
-    [return: Dalrazo.Datos.DATEAttribute]
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.USRMAIL_F_CRE_ANT_RECUPERAR")]
+    [return: Dalrazo.Rf.Recepcion.Bd.DATEAttribute]
     public delegate System.Nullable<System.DateTime> __USRMAIL_F_CRE_ANT_RECUPERAR(System.Data.IDbTransaction p_transaccion);
     public static System.Nullable<System.DateTime> USRMAIL_F_CRE_ANT_RECUPERAR(System.Data.IDbTransaction p_transaccion)
     {
@@ -513,11 +513,11 @@ namespace Dalrazo.Rf.Recepcion.Bd
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_F_CRE_ANT_RECUPERAR __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_F_CRE_ANT_RECUPERAR>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_F_CRE_ANT_RECUPERAR>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_F_CRE_ANT_RECUPERAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_F_CRE_ANT_RECUPERAR");
       }
       try
       {
@@ -525,12 +525,12 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_F_CRE_ANT_RECUPERAR");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_F_CRE_ANT_RECUPERAR");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.USRMAIL_MENSAJES_NUEVOS")]
-    [return: Dalrazo.Datos.NUMBERAttribute]
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.USRMAIL_MENSAJES_NUEVOS")]
+    [return: Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute]
     public delegate System.Nullable<decimal> __USRMAIL_MENSAJES_NUEVOS(System.Data.IDbTransaction p_transaccion);
     public static System.Nullable<decimal> USRMAIL_MENSAJES_NUEVOS(System.Data.IDbTransaction p_transaccion)
     {
@@ -538,11 +538,11 @@ namespace Dalrazo.Rf.Recepcion.Bd
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_MENSAJES_NUEVOS __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_MENSAJES_NUEVOS>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRMAIL_MENSAJES_NUEVOS>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_MENSAJES_NUEVOS");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_MENSAJES_NUEVOS");
       }
       try
       {
@@ -550,24 +550,24 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_MENSAJES_NUEVOS");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRMAIL_MENSAJES_NUEVOS");
       }
     }
 
-    [Dalrazo.Datos.NombreAttribute("USRMAIL_PKG.USRNOM_ORI")]
-    [return: Dalrazo.Datos.VARCHAR2Attribute(30)]
-    public delegate string __USRNOM_ORI(System.Data.IDbTransaction p_transaccion, [Dalrazo.Datos.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Datos.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Datos.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Datos.VARCHAR2Attribute(4000)] string p_opcion);
+    [Dalrazo.Rf.Recepcion.Bd.NombreAttribute("USRMAIL_PKG.USRNOM_ORI")]
+    [return: Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(30)]
+    public delegate string __USRNOM_ORI(System.Data.IDbTransaction p_transaccion, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4)] string p_usrtmensa_cod, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(8)] System.Nullable<int> p_n_informe, [Dalrazo.Rf.Recepcion.Bd.NUMBERAttribute(4)] System.Nullable<int> p_n_seq, [Dalrazo.Rf.Recepcion.Bd.VARCHAR2Attribute(4000)] string p_opcion);
     public static string USRNOM_ORI(System.Data.IDbTransaction p_transaccion, string p_usrtmensa_cod, System.Nullable<int> p_n_informe, System.Nullable<int> p_n_seq, string p_opcion)
     {
       var __cnn = p_transaccion.Connection;
       Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRNOM_ORI __d;
       try
       {
-        __d = Dalrazo.Datos.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRNOM_ORI>(__cnn);
+        __d = Dalrazo.Rf.Recepcion.Bd.Funcion.Crear<Dalrazo.Rf.Recepcion.Bd.Usrmail_pkg.__USRNOM_ORI>(__cnn);
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRNOM_ORI");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRNOM_ORI");
       }
       try
       {
@@ -575,7 +575,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
       }
       catch (System.Exception __ex)
       {
-        throw new Dalrazo.DalrazoException((__ex).Message, "USRMAIL_PKG.USRNOM_ORI");
+        throw new Dalrazo.Rf.Recepcion.DalrazoException((__ex).Message, "USRMAIL_PKG.USRNOM_ORI");
       }
     }
   }

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Runtime.CompilerServices;
 using System;
-using Dalrazo.Bd;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using Dapper;
-using Dapper.Dalrazo40;
-using Funcion = Dapper.Dalrazo40.Funcion;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

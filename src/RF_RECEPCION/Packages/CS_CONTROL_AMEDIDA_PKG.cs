@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using Oracle.ManagedDataAccess.Client;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

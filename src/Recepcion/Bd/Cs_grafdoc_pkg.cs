@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using static Funcion;
+using static Dalrazo.Rf.Recepcion.Bd.Funcion;
 namespace Dalrazo.Rf.Recepcion.Bd {
 	public static class Cs_grafdoc_pkg {
 		public static void INSERTAR_CCDOCAUDIGRAF(IDbTransaction p_transaccion,string p_empgrupo_cod,string p_emp_cod,string p_tipo_doc,int? p_n_sec,int? p_n_informe,string p_documento,string p_pagina,string p_path_fic,out decimal? p_pagina_out,out string p_mensaje_error,Config _p_config=null) {

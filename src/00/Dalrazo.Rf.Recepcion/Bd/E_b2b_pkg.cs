@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using System.Data;
-using Dalrazo.Bd;
 
 
 namespace Dalrazo.Rf.Recepcion.Bd
@@ -280,6 +279,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
             }
         }
 
+
+        public interface IDETALLE_FACTURAS_347
+        {
+        }
 
         [Nombre("E_B2B_PKG.DETALLE_FACTURAS_347")]
         public delegate IEnumerable<IDETALLE_FACTURAS_347> __DETALLE_FACTURAS_347

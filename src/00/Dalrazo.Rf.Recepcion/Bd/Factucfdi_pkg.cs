@@ -1,7 +1,6 @@
 using System;
 
 using System.Data;
-using Dalrazo.Bd;
 
 
 namespace Dalrazo.Rf.Recepcion.Bd

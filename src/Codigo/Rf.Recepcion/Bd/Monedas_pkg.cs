@@ -4,9 +4,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 {
 	using System;
 	using Dalrazo;
-	using Dalrazo.Bd;
 	using System.Data;
-	using Oracle.ManagedDataAccess.Client;
 
 	public static class Monedas_pkg
 	{

@@ -1,7 +1,7 @@
 namespace Dalrazo.Rf.Recepcion.Bd
 {
     using System;
-    using Funcion;
+    using static Funcion;
 
     static public class Ggcliprobs_pkg
     {

@@ -2,7 +2,6 @@ namespace Dalrazo.Rf.Recepcion.Bd {
 using System;
 using System.Data;
 using Dalrazo;
-using Dalrazo.Bd40;
 
 #pragma warning disable CA1707, IDE0060
 public static class Emp_pkg {

@@ -1,4 +1,3 @@
-using Dalrazo.Rf.PreparacionAlbaran;
 using System;
 using System.Collections.Generic;
 using System.Data;

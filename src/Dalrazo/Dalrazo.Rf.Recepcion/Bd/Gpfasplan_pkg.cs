@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Dalrazo.Rf.Componentes;
-using Dalrazo.Rf.Objetos;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

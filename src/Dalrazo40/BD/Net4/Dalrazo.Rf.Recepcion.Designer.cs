@@ -3,12 +3,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
   using System;
   using System.Data;
   using System.Data.Common;
-  using Funcion = Dalrazo.Bd40.Funcion;
-  using NAME = Dalrazo.Bd40.NombreAttribute;
-  using DATE = Dalrazo.Bd40.DATEAttribute;
-  using NUMBER = Dalrazo.Bd40.NUMBERAttribute;
-  using ROWID = Dalrazo.Bd40.ROWIDAttribute;
-  using VARCHAR2 = Dalrazo.Bd40.VARCHAR2Attribute;
+  using NAME = Dalrazo.Rf.Recepcion.Bd.NombreAttribute;
   
   
   /// <summary>

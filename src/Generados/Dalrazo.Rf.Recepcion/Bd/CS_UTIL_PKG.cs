@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Dapper;
-using Dapper.Dalrazo40;
-using Funcion = Dapper.Dalrazo40.Funcion;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Oracle.ManagedDataAccess.Client;
 using Dalrazo;
-using T= Dalrazo.Bd.OracleTypes;
 
 namespace Dalrazo.Rf.Recepcion.Bd {
     using static Funcion;

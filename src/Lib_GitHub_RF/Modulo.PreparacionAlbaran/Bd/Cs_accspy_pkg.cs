@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.Datos4;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

@@ -1,5 +1,3 @@
-using Oracle.ManagedDataAccess.Client;
-using Oracle.ManagedDataAccess.Types;
 using System;
 using System.Collections;
 using System.Collections.Generic;

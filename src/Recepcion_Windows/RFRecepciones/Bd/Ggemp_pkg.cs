@@ -1,4 +1,3 @@
-using Dalrazo.Datos40.Funcion;
 using Dalrazo;
 using System;
 using System.Data;

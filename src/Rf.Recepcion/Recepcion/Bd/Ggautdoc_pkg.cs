@@ -20,7 +20,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <param name="p_tip_vc">VARCHAR2(1)</param>
         /// <param name="p_proceso">VARCHAR2(4000)</param>
         /// <param name="p_lista">NUMBER</param>
-        public static string DAME_PLANTILLA(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_modulo, string p_doctip, string p_opcion, string p_tip_vc, string p_proceso, System.Nullable<decimal> p_lista) {
+        public static string DAME_PLANTILLA(System.Data.IDbTransaction p_transaccion, string p_emp_grupo, string p_emp, string p_ggtipdoc_cod, string p_facttipo_cod, string p_plant_defecto, string p_tip_vc, string p_tipdocoper_cod, System.Nullable<decimal> p_subtip_id) {
             System.Data.IDbConnection conexion = p_transaccion.Connection;
             __DAME_PLANTILLA delegado;
             try {
@@ -31,7 +31,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
             }
             string ret;
             try {
-                ret = delegado(p_transaccion, p_empgrupo_cod, p_emp_cod, p_modulo, p_doctip, p_opcion, p_tip_vc, p_proceso, p_lista);
+                ret = delegado(p_transaccion, p_emp_grupo, p_emp, p_ggtipdoc_cod, p_facttipo_cod, p_plant_defecto, p_tip_vc, p_tipdocoper_cod, p_subtip_id);
             }
             catch (System.Exception exc) {
                 throw new DalrazoException(exc.Message, "GGAUTDOC_PKG.DAME_PLANTILLA");
@@ -114,7 +114,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <param name="p_doctip">VARCHAR2(10)</param>
         /// <param name="p_opcion">VARCHAR2(20)</param>
         /// <param name="p_opcion_funcion">VARCHAR2(4000)</param>
-        public static string PLANTILLA(System.Data.IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_modulo, string p_doctip, string p_opcion, string p_opcion_funcion) {
+        public static string PLANTILLA(System.Data.IDbTransaction p_transaccion, string p_emp_grupo, string p_emp, string p_ggtipdoc_cod, string p_facttipo_cod, string p_plant_defecto, string p_tipdocoper_cod) {
             System.Data.IDbConnection conexion = p_transaccion.Connection;
             __PLANTILLA delegado;
             try {
@@ -125,7 +125,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
             }
             string ret;
             try {
-                ret = delegado(p_transaccion, p_empgrupo_cod, p_emp_cod, p_modulo, p_doctip, p_opcion, p_opcion_funcion);
+                ret = delegado(p_transaccion, p_emp_grupo, p_emp, p_ggtipdoc_cod, p_facttipo_cod, p_plant_defecto, p_tipdocoper_cod);
             }
             catch (System.Exception exc) {
                 throw new DalrazoException(exc.Message, "GGAUTDOC_PKG.PLANTILLA");

@@ -5,7 +5,6 @@ namespace Dalrazo.Rf.Recepcion.Bd
     using System;
     using System.Data;
     using Dalrazo;
-    using Dalrazo.Bd;
     
     
     public static class Ggpedcab_pkg

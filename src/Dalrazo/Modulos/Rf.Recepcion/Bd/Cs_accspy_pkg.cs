@@ -1,6 +1,5 @@
 namespace Dalrazo.Rf.Recepcion.Bd
 {
-    using Oracle.ManagedDataAccess.Client;
 
     using System;
     using System.Collections.Generic;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.Windows.Forms;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

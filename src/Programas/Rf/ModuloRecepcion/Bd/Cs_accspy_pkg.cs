@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Dalrazo.Bd;
 using Dalrazo;
 
 namespace Dalrazo.Rf.Recepcion.Bd

@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.Rf.Prompt;
-using Dalrazo.Rf.Objetos;
 
 namespace Dalrazo.Rf.Recepcion.Bd
 {

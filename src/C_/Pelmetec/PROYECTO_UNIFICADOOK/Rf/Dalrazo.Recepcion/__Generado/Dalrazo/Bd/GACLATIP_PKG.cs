@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.Datos.Entidades.BaseDatos;
 namespace Dalrazo.Rf.Recepcion.Bd
 {
 	/// <summary>
