@@ -389,7 +389,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
             [NUMBER(8)]int? v_ggclipr_cod,
             [VARCHAR2(20)]string v_gaart_cod,
             [VARCHAR2(6)]string v_gaalmnom_cod,
-            [VARCHAR2(6)]string v_lote,
+            [VARCHAR2(20)]string v_lote,
             [VARCHAR2(10)]string v_gaubic_cod,
             [VARCHAR2(4)]out string v_ggestado_cod,
             [DATE]out DateTime? v_f_dispon);
