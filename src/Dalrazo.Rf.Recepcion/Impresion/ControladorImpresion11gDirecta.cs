@@ -49,9 +49,9 @@ namespace Dalrazo.Rf.Recepcion.Impresion
             else throw new Exception("Destino no soportado");
             string urlImpresion = "/reports/rwservlet?report={0}&userid={1}/{2}@{3}&server={4}&{5}&{6}&copies=1";
             string parametros =
-                p_parametros
+                string.Join("&", p_parametros
                     .Select(p => string.Format("{0}={1}", p.Key, CodificarUrl(p.Value)))
-                    .Aggregate((a, b) => a + "&" + b);
+                    .ToArray());
             string parametrosDestino =
                 p_destino.Parametros
                     .Select(p => string.Format("{0}={1}", p.Key, CodificarUrl(p.Value)))
@@ -118,7 +118,7 @@ namespace Dalrazo.Rf.Recepcion.Impresion
                     tipoContenido = parts[0];
                 }
                 
-                using (var reader = new System.IO.StreamReader(respuesta.GetResponseStream(), Encoding.UTF8))
+                using (var reader = new System.IO.StreamReader(respuesta.GetResponseStream(), tipoContenido == "application/pdf" ? Encoding.GetEncoding(28591) : Encoding.UTF8))
                 {
                     string cadenaRespuesta = reader.ReadToEnd();
                     if (tipoContenido == "application/pdf")
