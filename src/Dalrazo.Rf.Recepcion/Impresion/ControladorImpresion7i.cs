@@ -46,6 +46,7 @@ namespace Dalrazo.Rf.Recepcion.Impresion
                 string parametros =
                     p_parametros
                         .Select(p => string.Format("{0}='{1}'", p.Key, p.Value))
+                        .DefaultIfEmpty(string.Empty)
                         .Aggregate((a, b) => a + " " + b);
                 string parametrosDestino =
                     p_destino.Parametros
@@ -109,8 +110,9 @@ namespace Dalrazo.Rf.Recepcion.Impresion
                 {
                     // Espera la finalizacion no devuelve error en caso de super el tiempo de espera
                     if (tiempoEspera > 0) proceso.WaitForExit(tiempoEspera);
+                    else proceso.WaitForExit();
 
-                    pdf = File.ReadAllText(NombreFichero);
+                    pdf = File.ReadAllText(NombreFichero, System.Text.Encoding.GetEncoding(28591));
                     
                 }
                 finally
