@@ -67,7 +67,7 @@ namespace Dalrazo.Rf.Recepcion.Impresion
             try
             {
                 System.Diagnostics.Trace.WriteLine("Nombre Fichero :" + NombreFichero);
-                pdf = File.ReadAllText(NombreFichero);
+                pdf = File.ReadAllText(NombreFichero, System.Text.Encoding.GetEncoding(28591));
             }
             finally
             {
