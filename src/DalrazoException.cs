@@ -25,11 +25,14 @@ namespace Dalrazo.Rf.Recepcion
 
             string nombreRecurso = ObtenerNombreRecurso(p_funcion);
             ResourceManager recurManag;
-            if (!recursos.TryGetValue(nombreRecurso, out recurManag))
+            lock (recursos)
             {
-                string nombreEnsamblado = p_ensamblado.GetName().Name;
-                recurManag = new ResourceManager(nombreEnsamblado + "." + nombreRecurso, p_ensamblado);
-                recursos.Add(nombreRecurso, recurManag);
+                if (!recursos.TryGetValue(nombreRecurso, out recurManag))
+                {
+                    string nombreEnsamblado = p_ensamblado.GetName().Name;
+                    recurManag = new ResourceManager(nombreEnsamblado + "." + nombreRecurso, p_ensamblado);
+                    recursos.Add(nombreRecurso, recurManag);
+                }
             }
 
             try
