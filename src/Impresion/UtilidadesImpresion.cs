@@ -235,7 +235,7 @@ namespace Dalrazo.Rf.Recepcion.Impresion
                     p_ggtipdoc_cod: TIPO_DOCUMENTO_OFERTA,
                     p_facttipo_cod: p_ggofetip_cod,
                     p_plant_defecto: p_opcion,
-                    p_tip_vc: TIPO_OFERTA_VENTA,
+                    p_tip_vc: p_tip_vc,
                     p_tipdocoper_cod: null,
                     p_subtip_id: null);
             }
