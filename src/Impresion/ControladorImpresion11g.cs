@@ -59,6 +59,7 @@ namespace Dalrazo.Rf.Recepcion.Impresion
 
             string urlBase = "/reports/rwservlet?report={0}&userid={1}/{2}@{3}&server={4}&{5}&{6}&copies=1";
             string parametros = p_parametros.Select(p => string.Format("{0}={1}", p.Key, CodificarUrl(p.Value)))
+                                            .DefaultIfEmpty(string.Empty)
                                             .Aggregate((a, b) => a + "&" + b);
             string parametrosDestino = p_destino.Parametros.Select(p => string.Format("{0}={1}", p.Key, CodificarUrl(p.Value)))
                                                            .Aggregate((a, b) => a + "&" + b);

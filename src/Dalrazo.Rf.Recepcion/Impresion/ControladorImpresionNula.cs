@@ -19,6 +19,7 @@ namespace Dalrazo.Rf.Recepcion.Impresion
             string parametros =
                 p_parametros
                     .Select(p => string.Format("{0}='{1}'", p.Key, p.Value))
+                    .DefaultIfEmpty(string.Empty)
                     .Aggregate((a, b) => a + " " + b);
             string parametrosDestino =
                 p_destino.Parametros
