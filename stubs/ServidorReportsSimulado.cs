@@ -51,7 +51,7 @@ namespace Dalrazo.Rf.Recepcion.Stubs
             string texto = string.Join(" ", new[] { p_informe }.Concat(p_lineas)
                 .Select(l => "(" + l.Replace("\\", "\\\\").Replace("(", "\\(").Replace(")", "\\)") + ") '"));
             string contenido = "BT /F1 11 Tf 50 800 Td 14 TL " + texto + " ET";
-            return "%PDF-1.4\n"
+            return "%PDF-1.4\n%\u00e2\u00e3\u00cf\u00d3\n"
                 + "1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj\n"
                 + "2 0 obj<</Type/Pages/Kids[3 0 R]/Count 1>>endobj\n"
                 + "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 595 842]/Resources<</Font<</F1 4 0 R>>>>/Contents 5 0 R>>endobj\n"
@@ -96,7 +96,8 @@ namespace Dalrazo.Rf.Recepcion.Stubs
                     respuesta = "Informe " + informe + " en cola";
                 }
 
-                byte[] datos = Encoding.UTF8.GetBytes(respuesta);
+                // El PDF va en bytes de ISO-8859-1: su línea de comentario binaria no es UTF-8
+                byte[] datos = (tipo == "application/pdf" ? Encoding.GetEncoding(28591) : Encoding.UTF8).GetBytes(respuesta);
                 contexto.Response.ContentType = tipo;
                 contexto.Response.ContentLength64 = datos.Length;
                 contexto.Response.OutputStream.Write(datos, 0, datos.Length);

@@ -52,6 +52,11 @@ namespace Dalrazo.Rf.Recepcion.Tests
             return Ejecutar(t => p_controlador.Imprimir(t, p_plantilla, parametros, p_destino));
         }
 
+        private object ImprimirSinParametros(IControladorImpresion p_controlador, IDestinoImpresion p_destino)
+        {
+            return Ejecutar(t => p_controlador.Imprimir(t, "ALBARANES_V1", new Dictionary<string, object>(), p_destino));
+        }
+
         /// <summary>
         /// Obtiene el controlador en un dominio con su propio fichero de configuración; PARAM_PKG da el puerto y el servidor de Reports
         /// </summary>
@@ -111,8 +116,10 @@ namespace Dalrazo.Rf.Recepcion.Tests
             string pdf = (string)Imprimir(controlador, "ALBARANES_V1", new DestinoPdfMemoria());
             string fichero = (string)Imprimir(controlador, "ALBARANES_V1", new DestinoPdf("/tmp/albaran.pdf"));
             string impresora = (string)Imprimir(controlador, "ALBARANES_V1", new DestinoImpresora("ALMACEN"));
+            string sinParametros = (string)ImprimirSinParametros(controlador, new DestinoPdfMemoria());
 
             Assert.StartsWith("%PDF-1.4", pdf);
+            Assert.StartsWith("%PDF-1.4", sinParametros);
             Assert.Contains("(ALBARANES_V1) '", pdf);
             Assert.Contains("(p_emp_cod=E 1&2) '", pdf);
             Assert.Contains("(desname=/tmp/albaran.pdf) '", fichero);
@@ -148,12 +155,15 @@ namespace Dalrazo.Rf.Recepcion.Tests
             string pdf = (string)Imprimir(controlador, "ALBARANES_V1", new DestinoPdfMemoria());
             string fichero = (string)Imprimir(controlador, "ALBARANES_V1", new DestinoPdf("/tmp/albaran.pdf"));
             string impresora = (string)Imprimir(controlador, "ALBARANES_V1", new DestinoImpresora("ALMACEN"));
+            string sinParametros = (string)ImprimirSinParametros(controlador, new DestinoPdfMemoria());
             var destino = Assert.Throws<Exception>(() => Imprimir(controlador, "ALBARANES_V1", new DestinoPdfTemporal()));
             var fallo = Assert.Throws<Exception>(() => Imprimir(
                 new ControladorImpresion11gDirecta("127.0.0.1", ServidorReportsSimulado.PuertoLibre(), "rep_dalrazo", "usr", "clave", "bd"),
                 "ALBARANES_V1", new DestinoPdfMemoria()));
 
             Assert.Contains("(p_emp_cod=E 1&2) '", pdf);
+            Assert.StartsWith("%PDF-1.4\n%\u00e2\u00e3\u00cf\u00d3\n", pdf);
+            Assert.StartsWith("%PDF-1.4", sinParametros);
             Assert.Contains("(desformat=pdf) '", fichero);
             Assert.Contains("enviado a la impresora ALMACEN", impresora);
             Assert.Equal("usr/clave@bd", reports.Peticiones[0]["userid"]);
@@ -182,12 +192,15 @@ namespace Dalrazo.Rf.Recepcion.Tests
             string pdf = (string)Imprimir(controlador, "ALBARANES_V1", new DestinoPdfMemoria());
             Assert.Null(Imprimir(controlador, "ALBARANES_V1", new DestinoPdf(fichero)));
             Assert.Null(Imprimir(controlador, "ALBARANES_V1", new DestinoImpresora("ALMACEN")));
+            // Sin tiempo de espera espera a que termine el proceso
+            string sinEspera = (string)ImprimirSinParametros(new ControladorImpresion7i("usr", "clave", "bd"), new DestinoPdfMemoria());
             var destino = Assert.Throws<Exception>(() => Imprimir(controlador, "ALBARANES_V1", new DestinoPdfTemporal()));
 
-            Assert.StartsWith("%PDF-1.4", pdf);
+            Assert.StartsWith("%PDF-1.4\n%\u00e2\u00e3\u00cf\u00d3\n", pdf);
             Assert.Contains("(ALBARANES_V1) '", pdf);
             Assert.Contains("(p_emp_cod=E 1&2) '", pdf);
             Assert.Contains("(p_n_albaran_des=15) '", pdf);
+            Assert.Contains("(ALBARANES_V1) ' (destype=file) '", sinEspera);
             Assert.Empty(Directory.GetFiles("temporales"));
             Assert.Equal("Destino no soportado", destino.Message);
             for (int i = 0; i < 100 && !File.Exists(fichero); i++)
@@ -200,6 +213,7 @@ namespace Dalrazo.Rf.Recepcion.Tests
         public void ControladorNuloNoImprime()
         {
             Assert.Null(Imprimir(new ControladorImpresionNula(), "ALBARANES_V1", new DestinoPdfMemoria()));
+            Assert.Null(ImprimirSinParametros(new ControladorImpresionNula(), new DestinoPdfMemoria()));
             Assert.Empty(reports.Peticiones);
         }
 
@@ -207,10 +221,10 @@ namespace Dalrazo.Rf.Recepcion.Tests
         public void DestinoPdfTemporalLeeElFicheroDeTemporales()
         {
             var destino = new DestinoPdfTemporal();
-            File.WriteAllText(destino.NombreFichero, "%PDF-1.4 temporal");
+            File.WriteAllBytes(destino.NombreFichero, new byte[] { 0x25, 0x50, 0x44, 0x46, 0x0a, 0x25, 0xe2, 0xe3, 0xcf, 0xd3 });
 
             Assert.Equal(Path.GetFullPath("temporales"), Path.GetDirectoryName(Path.GetFullPath(destino.NombreFichero)));
-            Assert.Equal("%PDF-1.4 temporal", destino.ProcesarResultado(null));
+            Assert.Equal("%PDF\n%\u00e2\u00e3\u00cf\u00d3", destino.ProcesarResultado(null));
             File.Delete(destino.NombreFichero);
         }
 
@@ -226,8 +240,9 @@ namespace Dalrazo.Rf.Recepcion.Tests
             Ejecutar(t => controlador.ImprimirOferta(t, "V4", "G1", "E1", "O", 13, destino));
             Ejecutar(t => controlador.ImprimirPedido(t, "V5", "G1", "E1", "P", 14, destino));
             Ejecutar(t => controlador.ImprimirAlbaran(t, "V1", "G1", "E1", "C", "A", 10, true, 3, destino));
+            Ejecutar(t => controlador.ImprimirOferta(t, "V4", "G1", "E1", "C", "O", 13, destino));
 
-            Assert.Equal(new[] { "ALBARANES_V1", "ALBETIQ_V2", "FACTURAS_V3", "OFERTAS_V4", "PEDIDOS_V5", "ALBARANES_V1" }, reports.Peticiones.Select(p => p["report"]));
+            Assert.Equal(new[] { "ALBARANES_V1", "ALBETIQ_V2", "FACTURAS_V3", "OFERTAS_V4", "PEDIDOS_V5", "ALBARANES_V1", "OFERTAS_V4" }, reports.Peticiones.Select(p => p["report"]));
             Assert.Equal("10", reports.Peticiones[0]["p_n_albaran_des"]);
             Assert.Equal("V", reports.Peticiones[0]["p_tip_vc"]);
             Assert.Null(reports.Peticiones[0]["P_VALORADO_SN"]);
@@ -245,6 +260,7 @@ namespace Dalrazo.Rf.Recepcion.Tests
             LlamadaSimulada factura = bd.Llamadas.Single(l => l.Rutina == "GGAUTDOC_PKG.DAME_PLANTILLA" && (string)l["p_modulo"] == "FACTURAS");
             Assert.Equal("V", factura["p_tip_vc"]);
             Assert.Equal("F", factura["p_doctip"]);
+            Assert.Equal(new[] { "V", "C" }, bd.Llamadas.Where(l => l.Rutina == "GGAUTDOC_PKG.DAME_PLANTILLA" && (string)l["p_modulo"] == "OFERTAS").Select(l => l["p_tip_vc"]));
         }
 
         [Fact]
