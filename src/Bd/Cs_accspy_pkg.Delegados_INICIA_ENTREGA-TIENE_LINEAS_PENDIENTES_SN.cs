@@ -11,7 +11,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.INICIA_ENTREGA
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
@@ -43,7 +43,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.INSERTA_MOVIMIENTO_INTERNO
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_gaart_cod">Atributo "Gaart cod" de tipo "varchar2"</param>
         /// <param name="p_gaalmnom_cod">Atributo "Gaalmnom cod" de tipo "varchar2"</param>
@@ -67,7 +67,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.INSERTA_MOVIMIENTO_INTERNO_EMP
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_gaart_cod">Atributo "Gaart cod" de tipo "varchar2"</param>
@@ -93,7 +93,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.LLENA_BULTO
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
@@ -119,7 +119,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.PON_GGPEDCAB_HIST_S
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
@@ -139,7 +139,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.REALIZA_CIERRE
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_gpoftip_cod">Atributo "Gpoftip cod" de tipo "varchar2"</param>
@@ -161,7 +161,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.TERMINA_BULTOS
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
@@ -181,7 +181,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.TERMINA_ENTREGA
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
@@ -217,7 +217,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.TERMINA_ENTREGA_BULTO_LOTE
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
@@ -255,7 +255,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.TERMINA_ENTREGA_LINEA
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
@@ -289,14 +289,14 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_accspy_pkg.TIENE_LINEAS_PENDIENTES_SN
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
         /// <param name="p_ggpedtip_cod">Atributo "Ggpedtip cod" de tipo "varchar2"</param>
         /// <param name="p_n_pedido">Atributo "N pedido" de tipo "number"</param>
         /// <param name="p_mensaje_error">Atributo "Mensaje error" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         [NombreAttribute("CS_ACCSPY_PKG.TIENE_LINEAS_PENDIENTES_SN")]
         [return: VARCHAR2Attribute(4000)]
         public delegate string __TIENE_LINEAS_PENDIENTES_SN(

@@ -13,7 +13,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.CATALOGO_DAME_GAART
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_gacat_general">Atributo "Gacat general" de tipo "varchar2"</param>
@@ -23,7 +23,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
         /// <param name="p_ggclipr_cod">Atributo "Ggclipr cod" de tipo "number"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         public static IEnumerable<ICATALOGO_DAME_GAART> CATALOGO_DAME_GAART(
                     IDbTransaction p_transaccion, 
                     string p_empgrupo_cod, 
@@ -36,7 +36,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                     Nullable<int> p_ggclipr_cod, 
                     string p_idiomas_cod) 
         {
-            // Obtiene la conexi贸n de la transacci贸n.
+            // Obtiene la conexión de la transacción.
             IDbConnection cnn = p_transaccion.Connection;
             // Obtiene el delegado para invocar el procedimiento.
             __CATALOGO_DAME_GAART del;
@@ -65,18 +65,18 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.CATALOGO_DAME_GAARTGRAF
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_gaart_cod">Atributo "Gaart cod" de tipo "varchar2"</param>
         /// <param name="p_cod_descr_cond">Atributo "Cod descr cond" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         public static IEnumerable<ICATALOGO_DAME_GAARTGRAF> CATALOGO_DAME_GAARTGRAF(
                     IDbTransaction p_transaccion, 
                     string p_empgrupo_cod, 
                     string p_gaart_cod, 
                     string p_cod_descr_cond) 
         {
-            // Obtiene la conexi贸n de la transacci贸n.
+            // Obtiene la conexión de la transacción.
             IDbConnection cnn = p_transaccion.Connection;
             // Obtiene el delegado para invocar el procedimiento.
             __CATALOGO_DAME_GAARTGRAF del;
@@ -105,7 +105,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.CATALOGO_DAME_GACAT
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_gacat_cod">Atributo "Gacat cod" de tipo "varchar2"</param>
@@ -137,7 +137,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                     out string p_cod_descr_cond, 
                     out string p_mensaje_error) 
         {
-            // Obtiene la conexi贸n de la transacci贸n.
+            // Obtiene la conexión de la transacción.
             IDbConnection cnn = p_transaccion.Connection;
             // Obtiene el delegado para invocar el procedimiento.
             __CATALOGO_DAME_GACAT del;
@@ -163,7 +163,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.CATALOGO_DAME_GACAT
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_gacat_cod">Atributo "Gacat cod" de tipo "varchar2"</param>
@@ -210,7 +210,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.CATALOGO_DAME_GACLASIF
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_gacat_general">Atributo "Gacat general" de tipo "varchar2"</param>
@@ -222,7 +222,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
         /// <param name="p_ggclipr_cod">Atributo "Ggclipr cod" de tipo "number"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         public static IEnumerable<ICATALOGO_DAME_GACLASIF> CATALOGO_DAME_GACLASIF(
                     IDbTransaction p_transaccion, 
                     string p_empgrupo_cod, 
@@ -237,7 +237,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                     Nullable<int> p_ggclipr_cod, 
                     string p_idiomas_cod) 
         {
-            // Obtiene la conexi贸n de la transacci贸n.
+            // Obtiene la conexión de la transacción.
             IDbConnection cnn = p_transaccion.Connection;
             // Obtiene el delegado para invocar el procedimiento.
             __CATALOGO_DAME_GACLASIF del;
@@ -266,16 +266,16 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.DAME_GACLASIF
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_gaclatip_cod">Atributo "Gaclatip cod" de tipo "varchar2"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         public static IEnumerable<IDAME_GACLASIF> DAME_GACLASIF(
                     IDbTransaction p_transaccion, 
                     string p_gaclatip_cod, 
                     string p_idiomas_cod) 
         {
-            // Obtiene la conexi贸n de la transacci贸n.
+            // Obtiene la conexión de la transacción.
             IDbConnection cnn = p_transaccion.Connection;
             // Obtiene el delegado para invocar el procedimiento.
             __DAME_GACLASIF del;
@@ -304,18 +304,18 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.DAME_GRUPO
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         public static IEnumerable<IDAME_GRUPO> DAME_GRUPO(
                     IDbTransaction p_transaccion, 
                     string p_empgrupo_cod, 
                     string p_emp_cod, 
                     string p_idiomas_cod) 
         {
-            // Obtiene la conexi贸n de la transacci贸n.
+            // Obtiene la conexión de la transacción.
             IDbConnection cnn = p_transaccion.Connection;
             // Obtiene el delegado para invocar el procedimiento.
             __DAME_GRUPO del;
@@ -344,12 +344,12 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.DAME_GRUPO_OPC
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
         /// <param name="p_opcion">Atributo "Opcion" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         public static IEnumerable<IDAME_GRUPO_OPC> DAME_GRUPO_OPC(
                     IDbTransaction p_transaccion, 
                     string p_empgrupo_cod, 
@@ -357,7 +357,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                     string p_idiomas_cod, 
                     string p_opcion) 
         {
-            // Obtiene la conexi贸n de la transacci贸n.
+            // Obtiene la conexión de la transacción.
             IDbConnection cnn = p_transaccion.Connection;
             // Obtiene el delegado para invocar el procedimiento.
             __DAME_GRUPO_OPC del;
@@ -386,12 +386,12 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.DAME_PADRES_OPC
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
         /// <param name="p_hijo">Atributo "Hijo" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         public static IEnumerable<IDAME_PADRES_OPC> DAME_PADRES_OPC(
                     IDbTransaction p_transaccion, 
                     string p_empgrupo_cod, 
@@ -399,7 +399,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
                     string p_idiomas_cod, 
                     string p_hijo) 
         {
-            // Obtiene la conexi贸n de la transacci贸n.
+            // Obtiene la conexión de la transacción.
             IDbConnection cnn = p_transaccion.Connection;
             // Obtiene el delegado para invocar el procedimiento.
             __DAME_PADRES_OPC del;
@@ -428,7 +428,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.CATALOGO_DAME_GAART
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_gacat_general">Atributo "Gacat general" de tipo "varchar2"</param>
@@ -438,7 +438,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
         /// <param name="p_ggclipr_cod">Atributo "Ggclipr cod" de tipo "number"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         [NombreAttribute("CS_B2BCAT_PKG.CATALOGO_DAME_GAART")]
         public delegate IEnumerable<ICATALOGO_DAME_GAART> __CATALOGO_DAME_GAART(
                     System.Data.IDbTransaction p_transaccion, 
@@ -455,11 +455,11 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.CATALOGO_DAME_GAARTGRAF
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_gaart_cod">Atributo "Gaart cod" de tipo "varchar2"</param>
         /// <param name="p_cod_descr_cond">Atributo "Cod descr cond" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         [NombreAttribute("CS_B2BCAT_PKG.CATALOGO_DAME_GAARTGRAF")]
         public delegate IEnumerable<ICATALOGO_DAME_GAARTGRAF> __CATALOGO_DAME_GAARTGRAF(
                     System.Data.IDbTransaction p_transaccion, 
@@ -470,7 +470,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.CATALOGO_DAME_GACAT
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_gacat_cod">Atributo "Gacat cod" de tipo "varchar2"</param>
@@ -506,7 +506,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.CATALOGO_DAME_GACLASIF
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_gacat_general">Atributo "Gacat general" de tipo "varchar2"</param>
@@ -518,7 +518,7 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <param name="p_tip_vc">Atributo "Tip vc" de tipo "varchar2"</param>
         /// <param name="p_ggclipr_cod">Atributo "Ggclipr cod" de tipo "number"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         [NombreAttribute("CS_B2BCAT_PKG.CATALOGO_DAME_GACLASIF")]
         public delegate IEnumerable<ICATALOGO_DAME_GACLASIF> __CATALOGO_DAME_GACLASIF(
                     System.Data.IDbTransaction p_transaccion, 
@@ -537,10 +537,10 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.DAME_GACLASIF
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_gaclatip_cod">Atributo "Gaclatip cod" de tipo "varchar2"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         [NombreAttribute("CS_B2BCAT_PKG.DAME_GACLASIF")]
         public delegate IEnumerable<IDAME_GACLASIF> __DAME_GACLASIF(
                     System.Data.IDbTransaction p_transaccion, 
@@ -550,11 +550,11 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.DAME_GRUPO
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         [NombreAttribute("CS_B2BCAT_PKG.DAME_GRUPO")]
         public delegate IEnumerable<IDAME_GRUPO> __DAME_GRUPO(
                     System.Data.IDbTransaction p_transaccion, 
@@ -565,12 +565,12 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.DAME_GRUPO_OPC
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
         /// <param name="p_opcion">Atributo "Opcion" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         [NombreAttribute("CS_B2BCAT_PKG.DAME_GRUPO_OPC")]
         public delegate IEnumerable<IDAME_GRUPO_OPC> __DAME_GRUPO_OPC(
                     System.Data.IDbTransaction p_transaccion, 
@@ -582,12 +582,12 @@ namespace Dalrazo.Rf.Recepcion.Bd {
         /// <summary>
         /// Procedimiento de llamada a Cs_b2bcat_pkg.DAME_PADRES_OPC
         /// </summary>
-        /// <param name="p_transaccion">Transacci贸n</param>
+        /// <param name="p_transaccion">Transacción</param>
         /// <param name="p_empgrupo_cod">Atributo "Empgrupo cod" de tipo "varchar2"</param>
         /// <param name="p_emp_cod">Atributo "Emp cod" de tipo "varchar2"</param>
         /// <param name="p_idiomas_cod">Atributo "Idiomas cod" de tipo "varchar2"</param>
         /// <param name="p_hijo">Atributo "Hijo" de tipo "varchar2"</param>
-        /// <returns>Atributo devuelto por la funci贸n</returns>
+        /// <returns>Atributo devuelto por la función</returns>
         [NombreAttribute("CS_B2BCAT_PKG.DAME_PADRES_OPC")]
         public delegate IEnumerable<IDAME_PADRES_OPC> __DAME_PADRES_OPC(
                     System.Data.IDbTransaction p_transaccion, 
