@@ -12,10 +12,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void ACTUALIZA_DATOS_ENVIO_PEDIDO (IDbTransaction p_transaccion,string p_empgrupo_cod,string p_emp_cod,string p_tip_vc,string p_ggpedtip_cod,int? p_n_pedido,string p_ggmenvio_cod,string p_ggvehiculo_cod,out string p_mensaje_error)
         {
             var p_conn = p_transaccion.Connection;
-            __ACTUALIZA_DATOS_ENVIO_PEDIDO dUpdate;
+            __ACTUALIZA_DATOS_ENVIO_PEDIDO dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__ACTUALIZA_DATOS_ENVIO_PEDIDO>(p_conn);
+                dAccion = Funcion.Crear<__ACTUALIZA_DATOS_ENVIO_PEDIDO>(p_conn);
             }
             catch (Exception ex)
             {
@@ -24,7 +24,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggmenvio_cod, p_ggvehiculo_cod, out p_mensaje_error);
+                dAccion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggmenvio_cod, p_ggvehiculo_cod, out p_mensaje_error);
             }
             catch (Exception ex)
             {
@@ -46,10 +46,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void ACTUALIZA_GGPEDLIN_C_UNI1 (IDbTransaction p_transaccion,string p_empgrupo_cod,string p_emp_cod,string p_tip_vc,string p_ggpedtip_cod,int? p_n_pedido,int? p_n_lin,decimal? p_c_uni1,out string p_mensaje_error)
         {
             var p_conn = p_transaccion.Connection;
-            __ACTUALIZA_GGPEDLIN_C_UNI1 dUpdate;
+            __ACTUALIZA_GGPEDLIN_C_UNI1 dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__ACTUALIZA_GGPEDLIN_C_UNI1>(p_conn);
+                dAccion = Funcion.Crear<__ACTUALIZA_GGPEDLIN_C_UNI1>(p_conn);
             }
             catch (Exception ex)
             {
@@ -58,7 +58,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_c_uni1, out p_mensaje_error);
+                dAccion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_c_uni1, out p_mensaje_error);
             }
             catch (Exception ex)
             {
@@ -80,10 +80,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void ACTUALIZA_INVENTARIO (IDbTransaction p_transaccion,string p_empgrupo_cod,string p_gaart_cod,string p_gaalmnom_cod,string p_lote,string p_gaubic_cod,decimal? p_cantidad1,decimal? p_cantidad2,decimal? p_pr_precio)
         {
             var p_conn = p_transaccion.Connection;
-            __ACTUALIZA_INVENTARIO dUpdate;
+            __ACTUALIZA_INVENTARIO dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__ACTUALIZA_INVENTARIO>(p_conn);
+                dAccion = Funcion.Crear<__ACTUALIZA_INVENTARIO>(p_conn);
             }
             catch (Exception ex)
             {
@@ -92,7 +92,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_lote, p_gaubic_cod, p_cantidad1, p_cantidad2, p_pr_precio);
+                dAccion.Invoke(p_transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_lote, p_gaubic_cod, p_cantidad1, p_cantidad2, p_pr_precio);
             }
             catch (Exception ex)
             {
@@ -106,10 +106,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void ACUMULAR_LEIDO (IDbTransaction p_transaccion,string p_usrnom_cod,string p_empgrupo_cod,string p_emp_cod,string p_gpoftip_cod,int? p_n_orden,decimal? p_cantidad,string p_sscc,decimal? p_cantidad_pale)
         {
             var p_conn = p_transaccion.Connection;
-            __ACUMULAR_LEIDO dUpdate;
+            __ACUMULAR_LEIDO dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__ACUMULAR_LEIDO>(p_conn);
+                dAccion = Funcion.Crear<__ACUMULAR_LEIDO>(p_conn);
             }
             catch (Exception ex)
             {
@@ -118,7 +118,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_usrnom_cod, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_cantidad, p_sscc, p_cantidad_pale);
+                dAccion.Invoke(p_transaccion, p_usrnom_cod, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_cantidad, p_sscc, p_cantidad_pale);
             }
             catch (Exception ex)
             {
@@ -132,10 +132,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void AL_FINALIZAR_OFERTA (IDbTransaction p_transaccion,string p_empgrupo_cod,string p_emp_cod,string p_tip_vc,string p_ggofetip_cod,int? p_n_ofe,string p_es_docum_nuevo,string p_opcion,decimal? p_id_lisparam_opc)
         {
             var p_conn = p_transaccion.Connection;
-            __AL_FINALIZAR_OFERTA dUpdate;
+            __AL_FINALIZAR_OFERTA dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__AL_FINALIZAR_OFERTA>(p_conn);
+                dAccion = Funcion.Crear<__AL_FINALIZAR_OFERTA>(p_conn);
             }
             catch (Exception ex)
             {
@@ -144,7 +144,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_es_docum_nuevo, p_opcion, p_id_lisparam_opc);
+                dAccion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_es_docum_nuevo, p_opcion, p_id_lisparam_opc);
             }
             catch (Exception ex)
             {
@@ -158,10 +158,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void AL_FINALIZAR_PEDIDO (IDbTransaction p_transaccion,string p_empgrupo_cod,string p_emp_cod,string p_tip_vc,string p_ggpedtip_cod,int? p_n_pedido,string p_es_docum_nuevo,string p_opcion,decimal? p_id_lisparam_opc)
         {
             var p_conn = p_transaccion.Connection;
-            __AL_FINALIZAR_PEDIDO dUpdate;
+            __AL_FINALIZAR_PEDIDO dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__AL_FINALIZAR_PEDIDO>(p_conn);
+                dAccion = Funcion.Crear<__AL_FINALIZAR_PEDIDO>(p_conn);
             }
             catch (Exception ex)
             {
@@ -170,7 +170,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_es_docum_nuevo, p_opcion, p_id_lisparam_opc);
+                dAccion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_es_docum_nuevo, p_opcion, p_id_lisparam_opc);
             }
             catch (Exception ex)
             {
@@ -184,10 +184,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void ANULAR_PALE_LEIDO (IDbTransaction p_transaccion,string p_usrnom_cod,string p_empgrupo_cod,string p_emp_cod,string p_gpoftip_cod,int? p_n_orden,string p_sscc,out string p_mensaje_error)
         {
             var p_conn = p_transaccion.Connection;
-            __ANULAR_PALE_LEIDO dUpdate;
+            __ANULAR_PALE_LEIDO dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__ANULAR_PALE_LEIDO>(p_conn);
+                dAccion = Funcion.Crear<__ANULAR_PALE_LEIDO>(p_conn);
             }
             catch (Exception ex)
             {
@@ -196,7 +196,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_usrnom_cod, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_sscc, out p_mensaje_error);
+                dAccion.Invoke(p_transaccion, p_usrnom_cod, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_sscc, out p_mensaje_error);
             }
             catch (Exception ex)
             {
@@ -218,10 +218,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void BORRAR_TODO_LEIDO (IDbTransaction p_transaccion,string p_usrnom_cod,string p_empgrupo_cod,string p_emp_cod,string p_gpoftip_cod,int? p_n_orden)
         {
             var p_conn = p_transaccion.Connection;
-            __BORRAR_TODO_LEIDO dUpdate;
+            __BORRAR_TODO_LEIDO dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__BORRAR_TODO_LEIDO>(p_conn);
+                dAccion = Funcion.Crear<__BORRAR_TODO_LEIDO>(p_conn);
             }
             catch (Exception ex)
             {
@@ -230,7 +230,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_usrnom_cod, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
+                dAccion.Invoke(p_transaccion, p_usrnom_cod, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
             }
             catch (Exception ex)
             {
@@ -244,10 +244,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void CAMBIA_UBICACION (IDbTransaction p_transaccion,string p_empgrupo_cod,string p_gaart_cod,string p_gaalmnom_ori,string p_gaubic_ori,string p_lote_ori,string p_gaalmnom_des,string p_gaubic_des,string p_lote_des,decimal? p_cantidad1,decimal? p_cantidad2,string p_gamovtip_cod)
         {
             var p_conn = p_transaccion.Connection;
-            __CAMBIA_UBICACION dUpdate;
+            __CAMBIA_UBICACION dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__CAMBIA_UBICACION>(p_conn);
+                dAccion = Funcion.Crear<__CAMBIA_UBICACION>(p_conn);
             }
             catch (Exception ex)
             {
@@ -256,7 +256,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_ori, p_gaubic_ori, p_lote_ori, p_gaalmnom_des, p_gaubic_des, p_lote_des, p_cantidad1, p_cantidad2, p_gamovtip_cod);
+                dAccion.Invoke(p_transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_ori, p_gaubic_ori, p_lote_ori, p_gaalmnom_des, p_gaubic_des, p_lote_des, p_cantidad1, p_cantidad2, p_gamovtip_cod);
             }
             catch (Exception ex)
             {
@@ -270,10 +270,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void CAMBIA_UBICACION_EMP (IDbTransaction p_transaccion,string p_empgrupo_cod,string p_emp_cod,string p_gaart_cod,string p_gaalmnom_ori,string p_gaubic_ori,string p_lote_ori,string p_gaalmnom_des,string p_gaubic_des,string p_lote_des,decimal? p_cantidad1,decimal? p_cantidad2,string p_gamovtip_cod)
         {
             var p_conn = p_transaccion.Connection;
-            __CAMBIA_UBICACION_EMP dUpdate;
+            __CAMBIA_UBICACION_EMP dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__CAMBIA_UBICACION_EMP>(p_conn);
+                dAccion = Funcion.Crear<__CAMBIA_UBICACION_EMP>(p_conn);
             }
             catch (Exception ex)
             {
@@ -282,7 +282,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_gaalmnom_ori, p_gaubic_ori, p_lote_ori, p_gaalmnom_des, p_gaubic_des, p_lote_des, p_cantidad1, p_cantidad2, p_gamovtip_cod);
+                dAccion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_gaalmnom_ori, p_gaubic_ori, p_lote_ori, p_gaalmnom_des, p_gaubic_des, p_lote_des, p_cantidad1, p_cantidad2, p_gamovtip_cod);
             }
             catch (Exception ex)
             {
@@ -296,10 +296,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static string CONTROL_EXISTENCIAS_SN (IDbTransaction p_transaccion,string p_empgrupo_cod,string p_gaart_cod)
         {
             var p_conn = p_transaccion.Connection;
-            __CONTROL_EXISTENCIAS_SN dUpdate;
+            __CONTROL_EXISTENCIAS_SN dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__CONTROL_EXISTENCIAS_SN>(p_conn);
+                dAccion = Funcion.Crear<__CONTROL_EXISTENCIAS_SN>(p_conn);
             }
             catch (Exception ex)
             {
@@ -309,7 +309,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
             string var_return;
             try
             {
-                var_return = dUpdate.Invoke(p_transaccion, p_empgrupo_cod, p_gaart_cod);
+                var_return = dAccion.Invoke(p_transaccion, p_empgrupo_cod, p_gaart_cod);
             }
             catch (Exception ex)
             {
@@ -324,10 +324,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static decimal? CONVIERTE_A_OTRA_UNIDAD (IDbTransaction p_transaccion,string p_gaunitip_origen,decimal? p_c_uni,string p_gaunitip_destino)
         {
             var p_conn = p_transaccion.Connection;
-            __CONVIERTE_A_OTRA_UNIDAD dUpdate;
+            __CONVIERTE_A_OTRA_UNIDAD dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__CONVIERTE_A_OTRA_UNIDAD>(p_conn);
+                dAccion = Funcion.Crear<__CONVIERTE_A_OTRA_UNIDAD>(p_conn);
             }
             catch (Exception ex)
             {
@@ -337,7 +337,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
             decimal? var_return;
             try
             {
-                var_return = dUpdate.Invoke(p_transaccion, p_gaunitip_origen, p_c_uni, p_gaunitip_destino);
+                var_return = dAccion.Invoke(p_transaccion, p_gaunitip_origen, p_c_uni, p_gaunitip_destino);
             }
             catch (Exception ex)
             {
@@ -352,10 +352,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
         public static void CREA_BULTO (IDbTransaction p_transaccion,string p_empgrupo_cod,string p_emp_cod,string p_tip_vc,string p_ggalbtip_cod,int? p_n_albaran,int? p_n_bulto,string p_gvpalletip_cod,out string p_mensaje_error)
         {
             var p_conn = p_transaccion.Connection;
-            __CREA_BULTO dUpdate;
+            __CREA_BULTO dAccion;
             try
             {
-                dUpdate = Funcion.Crear<__CREA_BULTO>(p_conn);
+                dAccion = Funcion.Crear<__CREA_BULTO>(p_conn);
             }
             catch (Exception ex)
             {
@@ -364,7 +364,7 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
             try
             {
-                dUpdate.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_bulto, p_gvpalletip_cod, out p_mensaje_error);
+                dAccion.Invoke(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_bulto, p_gvpalletip_cod, out p_mensaje_error);
             }
             catch (Exception ex)
             {

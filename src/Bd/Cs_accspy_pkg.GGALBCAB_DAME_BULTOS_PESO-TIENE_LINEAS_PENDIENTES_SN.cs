@@ -29,10 +29,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
         public static void GGALBCAB_DAME_BULTOS_PESO(IDbTransaction p_transaccion, [VARCHAR2Attribute(4)] string p_empgrupo_cod, [VARCHAR2Attribute(4)] string p_emp_cod, [VARCHAR2Attribute(1)] string p_tip_vc, [VARCHAR2Attribute(8)] string p_ggalbtip_cod, [NUMBERAttribute(8)] Nullable<int> p_n_albaran, [NUMBERAttribute(10)] out Nullable<Int64> p_c_bultos, [NUMBERAttribute(13, 4)] out Nullable<decimal> p_c_peso)
         {
-            string _1;
-            GGALBCAB_DAME_BULTOS_PESO(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, out p_c_bultos, out p_c_peso, out _1);
-            if (!string.IsNullOrEmpty(_1))
-                throw new DalrazoException(_1, "CS_ACCSPY_PKG.GGALBCAB_DAME_BULTOS_PESO");
+            string mensaje_error;
+            GGALBCAB_DAME_BULTOS_PESO(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, out p_c_bultos, out p_c_peso, out mensaje_error);
+            if (!string.IsNullOrEmpty(mensaje_error))
+                throw new DalrazoException(mensaje_error, "CS_ACCSPY_PKG.GGALBCAB_DAME_BULTOS_PESO");
         }
 
         public static Nullable<decimal> GGALBCAB_EMAIL(IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, Nullable<decimal> p_n_albaran, string p_opc_plantilla, string p_documento, Nullable<decimal> p_id_lisparam)
@@ -217,10 +217,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
         public static void GUARDA_GAALMNOM_DEF_USUARIO(IDbTransaction p_transaccion, [VARCHAR2Attribute(4)] string p_empgrupo_cod, [VARCHAR2Attribute(4)] string p_emp_cod, [VARCHAR2Attribute(6)] string p_gaalmnom_cod)
         {
-            string _1;
-            GUARDA_GAALMNOM_DEF_USUARIO(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gaalmnom_cod, out _1);
-            if (!string.IsNullOrEmpty(_1))
-                throw new DalrazoException(_1, "CS_ACCSPY_PKG.GUARDA_GAALMNOM_DEF_USUARIO");
+            string mensaje_error;
+            GUARDA_GAALMNOM_DEF_USUARIO(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gaalmnom_cod, out mensaje_error);
+            if (!string.IsNullOrEmpty(mensaje_error))
+                throw new DalrazoException(mensaje_error, "CS_ACCSPY_PKG.GUARDA_GAALMNOM_DEF_USUARIO");
         }
 
         public static Nullable<int> INICIA_BULTOS(IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, Nullable<int> p_n_albaran, out string p_mensaje_error)
@@ -249,11 +249,11 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
         public static Nullable<int> INICIA_BULTOS(IDbTransaction p_transaccion, [VARCHAR2Attribute(4)] string p_empgrupo_cod, [VARCHAR2Attribute(4)] string p_emp_cod, [VARCHAR2Attribute(1)] string p_tip_vc, [VARCHAR2Attribute(8)] string p_ggalbtip_cod, [NUMBERAttribute(8)] Nullable<int> p_n_albaran)
         {
-            string _1;
-            Nullable<int> _2 = INICIA_BULTOS(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, out _1);
-            if (!string.IsNullOrEmpty(_1))
-                throw new DalrazoException(_1, "CS_ACCSPY_PKG.INICIA_BULTOS");
-            return _2;
+            string mensaje_error;
+            Nullable<int> _return = INICIA_BULTOS(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, out mensaje_error);
+            if (!string.IsNullOrEmpty(mensaje_error))
+                throw new DalrazoException(mensaje_error, "CS_ACCSPY_PKG.INICIA_BULTOS");
+            return _return;
         }
 
         public static void INICIA_ENTREGA(IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, string p_opcion, Nullable<decimal> p_id_lista_param_opc, out string p_tipo_mensaje, out string p_mensaje, out string p_rowid, out string p_ggalbtip_cod, out Nullable<int> p_n_albaran)
@@ -346,10 +346,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
         public static void LLENA_BULTO(IDbTransaction p_transaccion, [VARCHAR2Attribute(4)] string p_empgrupo_cod, [VARCHAR2Attribute(4)] string p_emp_cod, [VARCHAR2Attribute(1)] string p_tip_vc, [VARCHAR2Attribute(8)] string p_ggalbtip_cod, [NUMBERAttribute(8)] Nullable<int> p_n_albaran, [VARCHAR2Attribute(4)] string p_n_lin, [NUMBERAttribute(8)] Nullable<int> p_n_bulto, [NUMBERAttribute(13, 4)] Nullable<decimal> p_c_uni1)
         {
-            string _1;
-            LLENA_BULTO(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_n_bulto, p_c_uni1, out _1);
-            if (!string.IsNullOrEmpty(_1))
-                throw new DalrazoException(_1, "CS_ACCSPY_PKG.LLENA_BULTO");
+            string mensaje_error;
+            LLENA_BULTO(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_n_bulto, p_c_uni1, out mensaje_error);
+            if (!string.IsNullOrEmpty(mensaje_error))
+                throw new DalrazoException(mensaje_error, "CS_ACCSPY_PKG.LLENA_BULTO");
         }
 
         public static void PON_GGPEDCAB_HIST_S(IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, out string p_mensaje_error)
@@ -376,10 +376,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
         public static void PON_GGPEDCAB_HIST_S(IDbTransaction p_transaccion, [VARCHAR2Attribute(4)] string p_empgrupo_cod, [VARCHAR2Attribute(4)] string p_emp_cod, [VARCHAR2Attribute(1)] string p_tip_vc, [VARCHAR2Attribute(8)] string p_ggpedtip_cod, [NUMBERAttribute(8)] Nullable<int> p_n_pedido)
         {
-            string _1;
-            PON_GGPEDCAB_HIST_S(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, out _1);
-            if (!string.IsNullOrEmpty(_1))
-                throw new DalrazoException(_1, "CS_ACCSPY_PKG.PON_GGPEDCAB_HIST_S");
+            string mensaje_error;
+            PON_GGPEDCAB_HIST_S(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, out mensaje_error);
+            if (!string.IsNullOrEmpty(mensaje_error))
+                throw new DalrazoException(mensaje_error, "CS_ACCSPY_PKG.PON_GGPEDCAB_HIST_S");
         }
 
         public static void REALIZA_CIERRE(IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, Nullable<int> p_n_orden, string p_gaart_cod, Nullable<decimal> p_c_uni1, out string p_mensaje_error)
@@ -406,10 +406,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
         public static void REALIZA_CIERRE(IDbTransaction p_transaccion, [VARCHAR2Attribute(4)] string p_empgrupo_cod, [VARCHAR2Attribute(4)] string p_emp_cod, [VARCHAR2Attribute(4)] string p_gpoftip_cod, [NUMBERAttribute(8)] Nullable<int> p_n_orden, [VARCHAR2Attribute(20)] string p_gaart_cod, [NUMBERAttribute(13, 4)] Nullable<decimal> p_c_uni1)
         {
-            string _1;
-            REALIZA_CIERRE(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_gaart_cod, p_c_uni1, out _1);
-            if (!string.IsNullOrEmpty(_1))
-                throw new DalrazoException(_1, "CS_ACCSPY_PKG.REALIZA_CIERRE");
+            string mensaje_error;
+            REALIZA_CIERRE(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_gaart_cod, p_c_uni1, out mensaje_error);
+            if (!string.IsNullOrEmpty(mensaje_error))
+                throw new DalrazoException(mensaje_error, "CS_ACCSPY_PKG.REALIZA_CIERRE");
         }
 
         public static void TERMINA_BULTOS(IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, Nullable<int> p_n_albaran, out string p_mensaje_error)
@@ -436,10 +436,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
 
         public static void TERMINA_BULTOS(IDbTransaction p_transaccion, [VARCHAR2Attribute(4)] string p_empgrupo_cod, [VARCHAR2Attribute(4)] string p_emp_cod, [VARCHAR2Attribute(1)] string p_tip_vc, [VARCHAR2Attribute(8)] string p_ggalbtip_cod, [NUMBERAttribute(8)] Nullable<int> p_n_albaran)
         {
-            string _1;
-            TERMINA_BULTOS(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, out _1);
-            if (!string.IsNullOrEmpty(_1))
-                throw new DalrazoException(_1, "CS_ACCSPY_PKG.TERMINA_BULTOS");
+            string mensaje_error;
+            TERMINA_BULTOS(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, out mensaje_error);
+            if (!string.IsNullOrEmpty(mensaje_error))
+                throw new DalrazoException(mensaje_error, "CS_ACCSPY_PKG.TERMINA_BULTOS");
         }
 
         public static void TERMINA_ENTREGA(IDbTransaction p_transaccion, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, Nullable<int> p_n_albaran, string p_ggmenvio_cod, Nullable<decimal> p_c_peso, Nullable<Int64> p_c_bultos, string p_gvpalletip_cod, string p_opcion, Nullable<decimal> p_id_lista_param_opc, string p_su_ref_alb, out string p_tipo_mensaje, out string p_mensaje)

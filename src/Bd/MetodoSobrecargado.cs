@@ -34,10 +34,10 @@ namespace Dalrazo.Rf.Recepcion.Bd
 		#region [Método(s)]
 		public MethodBuilder Generar(TypeBuilder p_tipo)
 		{
-			MethodBuilder l_responder = this.metodo.Generar(p_tipo);
-			p_tipo.DefineMethodOverride(l_responder, this.methodInfo);
+			MethodBuilder l_metodo = this.metodo.Generar(p_tipo);
+			p_tipo.DefineMethodOverride(l_metodo, this.methodInfo);
 
-			return l_responder;
+			return l_metodo;
 		}
 		#endregion
 	}

@@ -31,9 +31,9 @@ namespace Dalrazo.Rf.Recepcion.Bd
 		#region [Método(s)]
 		public Tipo DefinirTipo(string p_nombre, TypeAttributes p_atributos, Type p_padre, Type[] p_interfaces, Action<Type> p_callback)
 		{
-			Tipo l_responder = new Tipo(this, p_nombre, p_atributos, p_padre, p_interfaces, p_callback);
-			this.tipos.Add(l_responder);
-			return l_responder;
+			Tipo l_tipo = new Tipo(this, p_nombre, p_atributos, p_padre, p_interfaces, p_callback);
+			this.tipos.Add(l_tipo);
+			return l_tipo;
 		}
 
 		public void Generar()

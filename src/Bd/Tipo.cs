@@ -42,9 +42,9 @@ namespace Dalrazo.Rf.Recepcion.Bd
 		#region [Método(s)]
 		public Campo DefinirCampo(string p_nombre, Type p_tipoCampo, FieldAttributes p_atributos)
 		{
-			Campo l_responder = new Campo(this, p_nombre, p_tipoCampo, p_atributos);
-			this.campos.Add(l_responder);
-			return l_responder;
+			Campo l_campo = new Campo(this, p_nombre, p_tipoCampo, p_atributos);
+			this.campos.Add(l_campo);
+			return l_campo;
 		}
 
 		public void Generar()
