@@ -49,9 +49,10 @@ namespace Dalrazo.Rf.Recepcion.Impresion
             else throw new Exception("Destino no soportado");
             string urlImpresion = "/reports/rwservlet?report={0}&userid={1}/{2}@{3}&server={4}&{5}&{6}&copies=1";
             string parametros =
-                string.Join("&", p_parametros
+                p_parametros
                     .Select(p => string.Format("{0}={1}", p.Key, CodificarUrl(p.Value)))
-                    .ToArray());
+                    .DefaultIfEmpty(string.Empty)
+                    .Aggregate((a, b) => a + "&" + b);
             string parametrosDestino =
                 p_destino.Parametros
                     .Select(p => string.Format("{0}={1}", p.Key, CodificarUrl(p.Value)))
