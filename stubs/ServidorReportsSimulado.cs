@@ -1,10 +1,12 @@
 // SUSTITUTO del servidor de Oracle Reports (rwservlet): no se puede tener aquí. Servidor HTTP pequeño
 // en 127.0.0.1, en el puerto que elige quien lo usa. Responde /reports/rwservlet: con desformat=pdf, un
-// PDF hecho con el nombre del informe y los parámetros recibidos; para una impresora, un acuse text/html
-// que la nombra; para un informe que no conoce, text/html con el error en un elemento <pre>.
+// PDF hecho con el nombre del informe y los parámetros recibidos (en la URL o en el cuerpo de un POST); para
+// una impresora, un acuse text/html que la nombra; para un informe que no conoce, text/html con el error en un
+// elemento <pre>.
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -22,6 +24,11 @@ namespace Dalrazo.Rf.Recepcion.Stubs
         /// Parámetros de cada petición recibida, en orden
         /// </summary>
         public List<NameValueCollection> Peticiones { get; } = new List<NameValueCollection>();
+
+        /// <summary>
+        /// URL de cada petición recibida, como las guarda el registro del servidor
+        /// </summary>
+        public List<string> Urls { get; } = new List<string>();
 
         public ServidorReportsSimulado(int p_puerto, params string[] p_informes)
         {
@@ -69,9 +76,16 @@ namespace Dalrazo.Rf.Recepcion.Stubs
                 catch (HttpListenerException) { return; }
                 catch (ObjectDisposedException) { return; }
 
-                NameValueCollection parametros = contexto.Request.QueryString;
+                NameValueCollection parametros = new NameValueCollection(contexto.Request.QueryString);
+                if (contexto.Request.HasEntityBody)
+                    using (StreamReader cuerpo = new StreamReader(contexto.Request.InputStream, contexto.Request.ContentEncoding))
+                        foreach (string[] par in cuerpo.ReadToEnd().Split('&').Where(p => p.Length > 0).Select(p => p.Split(new[] { '=' }, 2)))
+                            parametros.Add(WebUtility.UrlDecode(par[0]), par.Length > 1 ? WebUtility.UrlDecode(par[1]) : null);
                 lock (Peticiones)
+                {
                     Peticiones.Add(parametros);
+                    Urls.Add(contexto.Request.Url.ToString());
+                }
                 string informe = parametros["report"];
                 string tipo = "text/html";
                 string respuesta;

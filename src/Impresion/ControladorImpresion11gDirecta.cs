@@ -62,9 +62,11 @@ namespace Dalrazo.Rf.Recepcion.Impresion
             Trace.WriteLine(string.Format("Imprimiendo: {0}", urlTraza));
             try
             {
-                string uri = string.Format("http://{0}:{1}{2}", servidorDalrazo, puerto, urlImpresion);
+                // Los parámetros, con el usuario y su clave, van en el cuerpo de un POST: no en la URL ni en los registros
+                string[] partesUrl = urlImpresion.Split(new[] { '?' }, 2);
+                string uri = string.Format("http://{0}:{1}{2}", servidorDalrazo, puerto, partesUrl[0]);
                 return p_destino.ProcesarResultado(Invoca(
-                    "GET", uri, null, null, null, p_resultado => p_resultado, servidorDalrazo, puerto, servidorReports));
+                    "POST", uri, null, partesUrl[1], null, p_resultado => p_resultado, servidorDalrazo, puerto, servidorReports));
             }
             catch (Exception exception)
             {

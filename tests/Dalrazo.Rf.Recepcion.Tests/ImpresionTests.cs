@@ -167,6 +167,8 @@ namespace Dalrazo.Rf.Recepcion.Tests
             Assert.Contains("(desformat=pdf) '", fichero);
             Assert.Contains("enviado a la impresora ALMACEN", impresora);
             Assert.Equal("usr/clave@bd", reports.Peticiones[0]["userid"]);
+            // La clave va en el cuerpo de la petición, no en la URL
+            Assert.DoesNotContain(reports.Urls, u => u.Contains("clave"));
             Assert.Equal("Destino no soportado", destino.Message);
             Assert.Contains("userid=usr/****@bd", fallo.Message);
             Assert.DoesNotContain("clave", fallo.Message);
